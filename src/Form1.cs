@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace fdytCYTELOR
+{
+    public class Form1 : Form { }
+}
